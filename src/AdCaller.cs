@@ -91,7 +91,7 @@ public class AdCaller : MonoBehaviour
 	{
 		if(interstitial.IsLoaded())
 		{
-			PlayerPrefs.SetInt("ShowAd",1);
+			PlayerPrefs.SetInt("GameOverAd",1);
 		}
 		else
 		{
@@ -118,7 +118,7 @@ public class AdCaller : MonoBehaviour
 	/// Checks Unity Ads once per frame until it is ready, then shows it.
 	/// </summary>
 	IEnumerator ShowAdWhenReady(){
-		while(!Advertisement.isReady()){
+		while(!Advertisement.IsReady()){
 			yield return null;
 		}
 		Advertisement.Show();
