@@ -80,7 +80,8 @@ public class AdCaller : MonoBehaviour
 		{
 			HZVideoAd.show("default");
 		}
-		ChartboostSDK.Chartboost.showInterstitial(CBLocation.HomeScreen);
+		else
+			ChartboostSDK.Chartboost.showInterstitial(CBLocation.HomeScreen);
 	}
 	//heyzap interstatial
 	public void HeyzapInt()

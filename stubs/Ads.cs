@@ -14,9 +14,10 @@ public static class HeyzapAds
 }
 public static class HZVideoAd
 {
-	public static void fetch(string tag) { }
-	public static bool isAvailable(string tag) { return true; }
-	public static void show(string tag) { Debug.Log("Heyzap video " + tag); }
+	static bool fetched;
+	public static void fetch(string tag) { fetched = true; }
+	public static bool isAvailable(string tag) { return fetched; }
+	public static void show(string tag) { fetched = false; Debug.Log("Heyzap video " + tag); }
 }
 public static class HZInterstitialAd
 {
