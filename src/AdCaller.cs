@@ -30,6 +30,8 @@ public class AdCaller : MonoBehaviour
 	//interstatial ad
 	void ShowInt()
 	{
+		if(interstitial!=null)
+			interstitial.Destroy();
 		this.interstitial = new InterstitialAd ("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
 		AdRequest request = new AdRequest.Builder().Build();
 		interstitial.LoadAd(request);

@@ -61,6 +61,7 @@ namespace GoogleMobileAds.Api
 		public void LoadAd(AdRequest request) { loaded = AdFill.Has("AdMob"); }
 		public bool IsLoaded() { return loaded; }
 		public void Show() { Debug.Log("AdMob interstitial"); }
+		public void Destroy() { }
 	}
 }
 
