@@ -83,7 +83,7 @@ public class AdCaller : MonoBehaviour
 			HZVideoAd.show("default");
 		}
 		else
-			ChartboostSDK.Chartboost.showInterstitial(CBLocation.HomeScreen);
+			Chartboost.showInterstitial(CBLocation.HomeScreen);
 	}
 	//heyzap interstatial
 	public void HeyzapInt()
