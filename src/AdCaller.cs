@@ -25,10 +25,10 @@ public class AdCaller : MonoBehaviour
 		is_banner_Active=true;
 
 		}
-		ShowInt();
+		RequestInterstitial();
 	}
 	//interstatial ad
-	void ShowInt()
+	void RequestInterstitial()
 	{
 		if(interstitial!=null)
 			interstitial.Destroy();
@@ -63,7 +63,7 @@ public class AdCaller : MonoBehaviour
 			}
 			// Always requests a fresh interstitial, shown or not, so a later game over has one
 			// loading.
-			ShowInt();
+			RequestInterstitial();
 			PlayerPrefs.SetInt("GameOverAd",0);
 		}
 
